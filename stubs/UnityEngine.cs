@@ -147,7 +147,7 @@ namespace UnityEngine
 	// the tests move it on.
 	public static class Time
 	{
-		public static float time;
+		static float time;
 		static readonly List<(float at, IEnumerator routine)> waiting = new List<(float, IEnumerator)>();
 
 		public static void Reset()
