@@ -36,8 +36,15 @@ public class Scene
 			Add("ok" + level);
 			for (int answer = 1; answer <= 3; answer++)
 			{
-				bool right = answer == (level == 4 ? 1 : level);
-				Add("odp" + level + answer, typeof(AudioSource), right ? typeof(odp_ok) : typeof(odp_bad));
+				if (answer != (level == 4 ? 1 : level))
+				{
+					Add("odp" + level + answer, typeof(AudioSource), typeof(odp_bad));
+					continue;
+				}
+				odp_ok ok = (odp_ok) Add("odp" + level + answer, typeof(AudioSource), typeof(odp_ok)).GetComponent(typeof(odp_ok));
+				ok.lvl = objects["lvl" + level];
+				ok.lvl_next = objects["lvl" + (level + 1)];
+				ok.strasz = level == 4;
 			}
 		}
 		Add("analytics", typeof(GoogleAnalytics));
@@ -47,13 +54,6 @@ public class Scene
 				if (field.FieldType == typeof(GameObject) && objects.TryGetValue(field.Name, out GameObject target))
 					field.SetValue(component, target);
 		Get<start>("start").menuglowne = objects["menu"];
-		for (int level = 1; level <= 4; level++)
-		{
-			odp_ok ok = Get<odp_ok>("odp" + level + (level == 4 ? 1 : level));
-			ok.lvl = objects["lvl" + level];
-			ok.lvl_next = objects["lvl" + (level + 1)];
-			ok.strasz = level == 4;
-		}
 
 		Send("Awake");
 		Send("Start");
