@@ -30,7 +30,6 @@ public class odp_ok : UnityEngine.MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator OnMouseDown()
 	{
-		bool flag = true;
 		if (!blok)
 		{
 			blok = true;
@@ -46,7 +45,7 @@ public class odp_ok : UnityEngine.MonoBehaviour
 			((UnityEngine.Animation) lvl_next.GetComponent(typeof(UnityEngine.Animation))).Play("lvl_poka");
 			// Only an answer with strasz set runs the scare, vibration and the move to the finish
 			// screen.
-			if (strasz == flag)
+			if (strasz)
 			{
 				yield return new UnityEngine.WaitForSeconds(2f);
 				scary.SetActive(true);
