@@ -3,10 +3,6 @@ using System;
 [Serializable]
 public class exit : UnityEngine.MonoBehaviour
 {
-	public exit()
-	{
-	}
-
 	public virtual void OnMouseDown()
 	{
 		// Application.Quit has no effect in the Unity editor or on iOS.
