@@ -5,7 +5,7 @@ public class menu : MonoBehaviour {
 
 	// Use this for initialization
 	public void Start() {
-		StartCoroutine(elo());
+		StartCoroutine(LogMainMenu());
 
 	}
 
@@ -13,7 +13,7 @@ public class menu : MonoBehaviour {
 	/// Logs after 2 seconds; if still unavailable, retries once at 4 seconds, then gives up
 	/// silently.
 	/// </summary>
-	private IEnumerator elo() {
+	private IEnumerator LogMainMenu() {
 		yield return new WaitForSeconds(2);
 		if (GoogleAnalytics.instance)
 		{
